@@ -41,7 +41,7 @@ namespace UnitTest
         }
 
         [TestMethod]
-        public void ProverkaShirin_return_true()
+        public void ProverkaShirin_return_false_above_range()
         {
             string materialProd = "PN10";
             double shirinaProd = 32.329;
